@@ -8,7 +8,7 @@ public class DropInScript : MonoBehaviour {
         Transform tmp = col.transform.root;
         // Turns the root so forward points straight down; world forward becomes its up, since up
         // cannot be parallel to down.
-        tmp.LookAt(tmp.position+Vector3.up*-10,tmp.position+Vector3.forward*10);
+        tmp.LookAt(tmp.position+Vector3.up*-10,Vector3.forward*10);
 
     }
 
