@@ -5,10 +5,10 @@ public class DropInScript : MonoBehaviour {
 
     void OnTriggerEnter(Collider col) {
         Debug.Log("Collided");
-        Transform tmp = col.transform.root;
+        Transform root = col.transform.root;
         // Turns the root so forward points straight down; world forward becomes its up, since up
         // cannot be parallel to down.
-        tmp.LookAt(tmp.position+Vector3.up*-10,Vector3.forward*10);
+        root.LookAt(root.position+Vector3.up*-10,Vector3.forward*10);
 
     }
 
